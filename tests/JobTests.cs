@@ -4,6 +4,7 @@ using Xunit;
 public class JobTests {
 	public JobTests(){
 		Application.levels = new[] { "menu", "level9" };
+		Application.LoadLevel(0);
 	}
 
 	[Fact]
@@ -35,7 +36,6 @@ public class JobTests {
 
 	[Fact]
 	public void NextLevelButton(){
-		Application.LoadLevel(0);
 		new GameObject().AddComponent<hack>().gameObject.SendMessage("OnClick", null);
 		Assert.Equal(1, Application.loadedLevel);
 	}
